@@ -1,0 +1,10 @@
+namespace RenreNia
+{
+    /// <summary>
+    /// Contract for minimizing the player window.
+    /// </summary>
+    public interface DornedexMinimizePlayer
+    {
+        bool MinimizePlayer();
+    }
+}
