@@ -1,4 +1,3 @@
-using Microsoft.Azure.Devices;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Specialized;

@@ -384,4 +384,60 @@ namespace RenreNia {
             }
         }
     }
+    
+    /// <summary>
+    /// Proxy for a Java object implementing IDornedex, built as the proxies of the other
+    /// interfaces are.
+    /// </summary>
+    [global::net.sf.jni4net.attributes.JavaProxyAttribute(typeof(global::RenreNia.IDornedex), typeof(global::RenreNia.IDornedex_))]
+    [global::net.sf.jni4net.attributes.ClrWrapperAttribute(typeof(global::RenreNia.IDornedex), typeof(global::RenreNia.IDornedex_))]
+    internal sealed class __IDornedex : global::java.lang.Object, global::RenreNia.IDornedex {
+        
+        internal static global::java.lang.Class staticClass;
+        
+        internal static global::net.sf.jni4net.jni.MethodId j4n_MakeDMGRequest0;
+        
+        private __IDornedex(global::net.sf.jni4net.jni.JNIEnv @__env) : 
+                base(@__env) {
+        }
+        
+        private static void InitJNI(global::net.sf.jni4net.jni.JNIEnv @__env, global::java.lang.Class @__class) {
+            global::RenreNia.__IDornedex.staticClass = @__class;
+            global::RenreNia.__IDornedex.j4n_MakeDMGRequest0 = @__env.GetMethodID(global::RenreNia.__IDornedex.staticClass, "MakeDMGRequest", "(Ljava/lang/String;Ljava/lang/String;ZLjava/lang/String;Ljava/lang/String;ILjava/lang/String;Ljava/lang/String;ILjava/lang/String;IILjava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;ZZZZLjava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Z)Ljava/lang/String;");
+        }
+        
+        public string MakeDMGRequest(string deviceID, string javawt, bool isOffline, string BasepathCamPics, string CRNumber, int port_schema, string del1, string del2, int del3, string ComName, int BaudRate, int DataBits, string sasToken, string tmpServerUrl, string weighbridgeNo, string input_str, bool ConfirmOrGenerate, bool IncludeWt, bool IncludeCameraImages, bool IncludeProviderID, string rtsp1, string rtsp2, string key, string imgformatt, bool openCVFlag) {
+            global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
+            using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 60)) {
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, @__env.CallObjectMethodPtr(this, global::RenreNia.__IDornedex.j4n_MakeDMGRequest0, (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, deviceID)), (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, javawt)), (global::net.sf.jni4net.utils.Convertor.ParPrimC2J(isOffline)), (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, BasepathCamPics)), (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, CRNumber)), (global::net.sf.jni4net.utils.Convertor.ParPrimC2J(port_schema)), (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, del1)), (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, del2)), (global::net.sf.jni4net.utils.Convertor.ParPrimC2J(del3)), (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, ComName)), (global::net.sf.jni4net.utils.Convertor.ParPrimC2J(BaudRate)), (global::net.sf.jni4net.utils.Convertor.ParPrimC2J(DataBits)), (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, sasToken)), (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, tmpServerUrl)), (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, weighbridgeNo)), (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, input_str)), (global::net.sf.jni4net.utils.Convertor.ParPrimC2J(ConfirmOrGenerate)), (global::net.sf.jni4net.utils.Convertor.ParPrimC2J(IncludeWt)), (global::net.sf.jni4net.utils.Convertor.ParPrimC2J(IncludeCameraImages)), (global::net.sf.jni4net.utils.Convertor.ParPrimC2J(IncludeProviderID)), (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, rtsp1)), (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, rtsp2)), (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, key)), (global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(@__env, imgformatt)), (global::net.sf.jni4net.utils.Convertor.ParPrimC2J(openCVFlag))));
+            }
+        }
+        
+        private static global::System.Collections.Generic.List<global::net.sf.jni4net.jni.JNINativeMethod> __Init(global::net.sf.jni4net.jni.JNIEnv @__env, global::java.lang.Class @__class) {
+            global::System.Type __type = typeof(global::RenreNia.__IDornedex);
+            global::System.Collections.Generic.List<global::net.sf.jni4net.jni.JNINativeMethod> @__methods = new global::System.Collections.Generic.List<global::net.sf.jni4net.jni.JNINativeMethod>();
+            @__methods.Add(global::net.sf.jni4net.jni.JNINativeMethod.Create(__type, "MakeDMGRequest", "MakeDMGRequest0", "(Ljava/lang/String;Ljava/lang/String;ZLjava/lang/String;Ljava/lang/String;ILjava/lang/String;Ljava/lang/String;ILjava/lang/String;IILjava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;ZZZZLjava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Z)Ljava/lang/String;"));
+            return @__methods;
+        }
+        
+        private static global::net.sf.jni4net.utils.JniHandle MakeDMGRequest0(global::System.IntPtr @__envp, global::net.sf.jni4net.utils.JniLocalHandle @__obj, global::net.sf.jni4net.utils.JniLocalHandle deviceID, global::net.sf.jni4net.utils.JniLocalHandle javawt, bool isOffline, global::net.sf.jni4net.utils.JniLocalHandle BasepathCamPics, global::net.sf.jni4net.utils.JniLocalHandle CRNumber, int port_schema, global::net.sf.jni4net.utils.JniLocalHandle del1, global::net.sf.jni4net.utils.JniLocalHandle del2, int del3, global::net.sf.jni4net.utils.JniLocalHandle ComName, int BaudRate, int DataBits, global::net.sf.jni4net.utils.JniLocalHandle sasToken, global::net.sf.jni4net.utils.JniLocalHandle tmpServerUrl, global::net.sf.jni4net.utils.JniLocalHandle weighbridgeNo, global::net.sf.jni4net.utils.JniLocalHandle input_str, bool ConfirmOrGenerate, bool IncludeWt, bool IncludeCameraImages, bool IncludeProviderID, global::net.sf.jni4net.utils.JniLocalHandle rtsp1, global::net.sf.jni4net.utils.JniLocalHandle rtsp2, global::net.sf.jni4net.utils.JniLocalHandle key, global::net.sf.jni4net.utils.JniLocalHandle imgformatt, bool openCVFlag) {
+            global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
+            global::net.sf.jni4net.utils.JniHandle __returnValue = default(global::net.sf.jni4net.utils.JniHandle);
+            try {
+                global::RenreNia.IDornedex @__real = global::net.sf.jni4net.utils.Convertor.FullJ2C<global::RenreNia.IDornedex>(@__env, @__obj);
+                __returnValue = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.MakeDMGRequest(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, deviceID), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, javawt), isOffline, global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, BasepathCamPics), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, CRNumber), port_schema, global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, del1), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, del2), del3, global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, ComName), BaudRate, DataBits, global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, sasToken), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, tmpServerUrl), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, weighbridgeNo), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, input_str), ConfirmOrGenerate, IncludeWt, IncludeCameraImages, IncludeProviderID, global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, rtsp1), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, rtsp2), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, key), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, imgformatt), openCVFlag))));
+            }
+            catch (global::System.Exception __ex) {
+                @__env.ThrowExisting(__ex);
+            }
+            return __returnValue;
+        }
+        
+        internal sealed class ContructionHelper : global::net.sf.jni4net.utils.IConstructionHelper {
+            
+            public global::net.sf.jni4net.jni.IJvmProxy CreateProxy(global::net.sf.jni4net.jni.JNIEnv @__env) {
+                return new global::RenreNia.__IDornedex(@__env);
+            }
+        }
+    }
 }

@@ -1,5 +1,15 @@
 namespace RenreNia
 {
+	public class DornedexMinimizePlayer_
+	{
+		public static global::java.lang.Class _class
+		{
+			get
+			{
+				return global::RenreNia.__DornedexMinimizePlayer.staticClass;
+			}
+		}
+	}
 	/// <summary>
 	/// Proxy for a Java object implementing DornedexMinimizePlayer; jni4net creates it through
 	/// ContructionHelper when a Java reference crosses into .NET, and the attributes pair it with
