@@ -22,9 +22,8 @@ namespace RenreNia
                 // Application.Run blocks until the form closes, so this call returns only after
                 // the viewer is shut.
                 playerForm = new Form1(rtsp1, rtsp2);
-                Application.Run(playerForm);
-                // Runs after the form has closed, so it has no visible effect.
                 playerForm.TopMost = true;
+                Application.Run(playerForm);
                 return true;
             }
             catch (Exception e)

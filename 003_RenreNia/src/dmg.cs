@@ -34,11 +34,14 @@ namespace RenreNia
 
         public string MakeDMGRequest(string deviceID, string javawt, bool isOffline, string BasepathCamPics, string CRNumber, int port_schema, string del1, string del2, int del3, string ComName, int BaudRate, int DataBits, string sasToken, string tmpServerUrl, string weighbridgeNo, string input_str, bool ConfirmOrGenerate, bool IncludeWt, bool IncludeCameraImages, bool IncludeProviderID, string rtsp1, string rtsp2, string key, string imgformatt, bool openCVFlag)
         {
-            // imageFormat is a field and is only ever switched to Png, so once a call asks for png
-            // every later call on this instance stays png.
+            // Each call takes the format it asks for: png, or jpeg for anything else.
             if (imgformatt.ToLower().Contains("png"))
             {
                 imageFormat = System.Drawing.Imaging.ImageFormat.Png;
+            }
+            else
+            {
+                imageFormat = System.Drawing.Imaging.ImageFormat.Jpeg;
             }
             string message = GetPortsList(deviceID, javawt, isOffline, BasepathCamPics, CRNumber, port_schema, del1, del2, del3, ComName, BaudRate, DataBits, sasToken, tmpServerUrl, weighbridgeNo, input_str, ConfirmOrGenerate, IncludeWt, IncludeCameraImages, IncludeProviderID, rtsp1, rtsp2, key, openCVFlag);
             return message;
@@ -112,9 +115,8 @@ namespace RenreNia
 
             if (IncludeWt == true)
             {
-                // input_str is expected to be an opened JSON object without its closing brace; the
-                // brace is added only on this branch, so with IncludeWt false the payload is left
-                // unclosed.
+                // input_str is expected to be an opened JSON object without its closing brace; each
+                // branch below closes it.
                 input_str = input_str + ",\"DataUniqueId\":\"" + DataUniqueId + "\"";
                 dmgWeight = javawt;
 
@@ -145,16 +147,16 @@ namespace RenreNia
             }
             else
             {
-                // Only on this branch does wt equal "0.0"; a zero parsed above becomes "0", so the
-                // zero-weight return below never fires for it.
                 wt = "0.0";
+                input_str = input_str + "}";
             }
 
             payload = DataEncrypt(input_str, key);
 
             if (IncludeWt == true)
             {
-                if (wt == "0.0")
+                // A zero weight, parsed or unparsable, is "0" here.
+                if (wt == "0")
                 {
                     return "{\"Status\" :501,\"ERROR\":\"0 WEIGHT\",\"Data\":\"{\"status\":\"Failure\",\"message\":\"Not Ok\"}\"}";
                 }
@@ -166,10 +168,9 @@ namespace RenreNia
 
             if (isOffline == true)
             {
-                // fcam is null when the camera URL is not on the local LAN, and then Contains
-                // throws; only the front camera result is checked, so a failed rear capture still
-                // goes through.
-                if (fcam.Contains("IMAGES NOT CAPTURED"))
+                // fcam is null when the camera URL is not on the local LAN; only the front camera
+                // result is checked, so a failed rear capture still goes through.
+                if (fcam == null || fcam.Contains("IMAGES NOT CAPTURED"))
                 {
                     return "{\"Status\" :501,\"ERROR\":\"IMAGES NOT CAPTURED\",\"Data\":\"{\"status\":\"Failure\",\"message\":\"Not Ok\"}\"}";
                 }
@@ -179,7 +180,7 @@ namespace RenreNia
             }
             else
             {
-                if (fcam.Contains("IMAGES NOT CAPTURED"))
+                if (fcam == null || fcam.Contains("IMAGES NOT CAPTURED"))
                 {
                     return "{\"Status\" :501,\"ERROR\":\"IMAGES NOT CAPTURED\",\"Data\":\"{\"status\":\"Failure\",\"message\":\"Not Ok\"}\"}";
                 }
