@@ -24,25 +24,25 @@ namespace RenreNia
         /// </summary>
         public string UpoloadOfflineFile(string filepath, string fileName)
         {
-            bool bres = UploadOfflineImagesFromFolder(filepath, fileName).Result;
-            if (bres)
+            string blobAddress = UploadOfflineImagesFromFolder(filepath, fileName).Result;
+            if (blobAddress != null)
             {
-                // The returned URL is built from fileName alone, so it only matches the blob when
-                // the blob name equals fileName.
-                return "https://examplestorage.blob.example/dornedex/" + fileName;
+                // The address of the uploaded blob under the account in use.
+                return blobAddress;
             }
             return "IMAGES NOT CAPTURED";
         }
         /// <summary>
-        /// Returns true only after the upload awaits without throwing; there is no path that
-        /// returns false.
+        /// Returns the blob's address only after the upload awaits without throwing; there is no
+        /// path that returns null. The account comes from the connection string in the
+        /// RENRENIA_STORAGE_CONNECTION_STRING environment variable when it is set.
         /// </summary>
-        static async Task<bool> UploadOfflineImagesFromFolder( string filepath,string fileName)
+        static async Task<string> UploadOfflineImagesFromFolder( string filepath,string fileName)
         {
             //Creating variables for Connecting to Azure Blob Storage
-            var storageCredentials = new StorageCredentials("examplestorage", "<storage-account-key>");
+            string connectionString = Environment.GetEnvironmentVariable("RENRENIA_STORAGE_CONNECTION_STRING");
             // The second argument makes the account use HTTPS endpoints.
-            var storageAccount = new CloudStorageAccount(storageCredentials, true);
+            var storageAccount = connectionString != null ? CloudStorageAccount.Parse(connectionString) : new CloudStorageAccount(new StorageCredentials("examplestorage", "<storage-account-key>"), true);
             //Create blob client
             var blobClient = storageAccount.CreateCloudBlobClient();
             //Create Container: Folder where you will uploading images
@@ -74,7 +74,7 @@ namespace RenreNia
 		// Asynchronosly upload Stream
 		await blockBlob.UploadFromStreamAsync(fileStream);
 		Console.WriteLine("Container filestream uploading");
-            return await Task.FromResult(true);
+            return await Task.FromResult(blockBlob.Uri.ToString());
 
         }
     }
