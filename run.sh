@@ -54,10 +54,12 @@ start_standins() {
 }
 
 # Runs "$@" with a display (Xvfb with openbox when none is set), with the settings the stand-ins
-# need: the connectivity probe goes through http_proxy to the stand-in server, and libjpeg is
-# preloaded so that System.Drawing's JPEG survives OpenCV's own copy.
+# need: the connectivity probe goes through http_proxy to the stand-in server; libjpeg is
+# preloaded so that System.Drawing's JPEG survives OpenCV's own copy; and DESKTOP_SESSION=kde keeps
+# Mono's WinForms from loading GTK 2 for its colours, which aborts a process that has loaded
+# OpenCV's GTK 3 first.
 run_with_display() {
-    export http_proxy="$RENRENIA_TEST_SERVER" LD_PRELOAD=libjpeg.so.62
+    export http_proxy="$RENRENIA_TEST_SERVER" LD_PRELOAD=libjpeg.so.62 DESKTOP_SESSION=kde
     if [ -n "${DISPLAY:-}" ]; then
         "$@"
     else
