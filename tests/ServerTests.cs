@@ -63,8 +63,7 @@ namespace RenreNia.Tests
                 {
                     string image = (string)record[camera];
                     Assert.StartsWith("data:image/jpeg;base64,", image);
-                    byte[] bytes = Convert.FromBase64String(image.Substring(23));
-                    Assert.Equal(new byte[] { 0xFF, 0xD8 }, bytes.Take(2));
+                    Setup.AssertJpeg(Convert.FromBase64String(image.Substring(23)));
                 }
             }
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using RenreNia;
@@ -45,6 +46,11 @@ namespace RenreNia.Tests
                     Assert.True(Math.Abs(c.R - c.G) <= 2 && Math.Abs(c.G - c.B) <= 2, "not grey at " + x + "," + y + ": " + c);
                 }
             }
+        }
+
+        public static void AssertJpeg(byte[] bytes)
+        {
+            Assert.Equal(new byte[] { 0xFF, 0xD8 }, bytes.Take(2));
         }
 
         public static void WaitFor(Func<bool> condition)

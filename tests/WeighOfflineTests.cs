@@ -51,8 +51,7 @@ namespace RenreNia.Tests
                 Assert.True(File.Exists(basePath + "CR7/frontCamera.Png"));
                 Setup.Weigh(dmg, true, "1250", true, true, "jpeg", false, basePath);
             }
-            byte[] saved = File.ReadAllBytes(basePath + "CR7/frontCamera.Jpeg");
-            Assert.Equal(new byte[] { 0xFF, 0xD8 }, new[] { saved[0], saved[1] });
+            Setup.AssertJpeg(File.ReadAllBytes(basePath + "CR7/frontCamera.Jpeg"));
         }
     }
 }
