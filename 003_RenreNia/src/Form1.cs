@@ -20,6 +20,7 @@ namespace RenreNia
         {
             front.Stop();
             rear.Stop();
+            Hide();
         }
     }
 }
