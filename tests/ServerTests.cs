@@ -69,14 +69,20 @@ namespace RenreNia.Tests
         }
 
         [Fact]
-        public void WeighOnlineWithoutWeightPostsClosedJson()
+        public void WeighOnlineLeavesOutTheWeightOrTheImagesWhenAsked()
         {
             using (new Viewer())
             {
-                string vehicleNo = Guid.NewGuid().ToString("N");
-                string answer = Setup.Weigh(new DMG(), false, "1250", false, true, "jpeg", false, Setup.NewFolder(), vehicleNo);
+                string withoutWeight = Guid.NewGuid().ToString("N");
+                string answer = Setup.Weigh(new DMG(), false, "1250", false, true, "jpeg", false, Setup.NewFolder(), withoutWeight);
                 Assert.Contains("\"Weight\":\"0.0\"", answer);
-                Assert.Null(Record(vehicleNo)["DataUniqueId"]);
+                Assert.Null(Record(withoutWeight)["DataUniqueId"]);
+
+                string withoutImages = Guid.NewGuid().ToString("N");
+                answer = Setup.Weigh(new DMG(), false, "1250", true, false, "jpeg", false, Setup.NewFolder(), withoutImages);
+                Assert.StartsWith("{\"Status\" :200,\"RAVANNATYPE\":\"RAVANNA\"", answer);
+                Assert.Equal("", (string)Record(withoutImages)["CameraPhotographyFront"]);
+                Assert.Equal("", (string)Record(withoutImages)["CameraPhotographyBack"]);
             }
         }
 

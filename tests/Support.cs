@@ -31,9 +31,9 @@ namespace RenreNia.Tests
             return folder + "/";
         }
 
-        public static string Weigh(DMG dmg, bool isOffline, string javawt, bool includeWt, bool includeImages, string format, bool openCV, string basePath, string vehicleNo = "MH12AB1234", string token = "")
+        public static string Weigh(DMG dmg, bool isOffline, string javawt, bool includeWt, bool includeImages, string format, bool openCV, string basePath, string vehicleNo = "MH12AB1234", string token = "", string rear = RearLan)
         {
-            return dmg.MakeDMGRequest("DEV1", javawt, isOffline, basePath, "CR7", 1, "-", "0", 50, "COM1", 9600, 8, token, Server + "/data", "WB1", "{\"VehicleNo\":\"" + vehicleNo + "\"", false, includeWt, includeImages, false, FrontLan, RearLan, "key", format, openCV);
+            return dmg.MakeDMGRequest("DEV1", javawt, isOffline, basePath, "CR7", 1, "-", "0", 50, "COM1", 9600, 8, token, Server + "/data", "WB1", "{\"VehicleNo\":\"" + vehicleNo + "\"", false, includeWt, includeImages, false, FrontLan, rear, "key", format, openCV);
         }
 
         public static void AssertGrey(Bitmap image)

@@ -29,13 +29,15 @@ namespace RenreNia.Tests
         }
 
         [Fact]
-        public void ClosePlayerEndsPlayerInitializeAndIsFalseWithNoViewer()
+        public void ClosePlayerEndsPlayerInitializeAndEachCallIsFalseWithNoViewer()
         {
             Viewer viewer = new Viewer();
             Assert.True(viewer.Close());
             Assert.True(viewer.Result);
             Assert.Null(Application.OpenForms["Form1"]);
             Assert.False(new DestroyPlayer().ClosePlayer());
+            Assert.False(new MinPlayer().MinimizePlayer());
+            Assert.False(new ResPlayer().RestorePlayer());
         }
     }
 }

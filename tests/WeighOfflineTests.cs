@@ -22,11 +22,11 @@ namespace RenreNia.Tests
         }
 
         [Fact]
-        public void WeighWithoutImagesIsNotCaptured()
+        public void WeighIsNotCapturedWhenEitherCameraFails()
         {
             using (new Viewer())
             {
-                Assert.Equal(NotCaptured, Setup.Weigh(new DMG(), true, "1250", true, false, "jpeg", false, Setup.NewFolder()));
+                Assert.Equal(NotCaptured, Setup.Weigh(new DMG(), true, "1250", true, true, "jpeg", false, Setup.NewFolder(), rear: "rtsp://rearcamera:554/ch1"));
             }
             Assert.Equal(NotCaptured, Setup.Weigh(new DMG(), true, "1250", true, true, "jpeg", true, Setup.NewFolder()));
         }

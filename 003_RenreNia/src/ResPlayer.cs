@@ -7,8 +7,12 @@ namespace RenreNia
         //restore minimize video player
         public bool RestorePlayer()
         {
-            // Throws NullReferenceException if the viewer form is not open.
             Form1 playerForm = (Form1)System.Windows.Forms.Application.OpenForms["Form1"];
+            // Returns false rather than throwing when no viewer form is open.
+            if (playerForm == null)
+            {
+                return false;
+            }
             playerForm.WindowState = FormWindowState.Normal;
             return true;
         }

@@ -93,7 +93,8 @@ namespace RenreNia
             fcam = DornedexGetFrontCamFrame(isOffline, deviceID, IncludeCameraImages, Basepath, DataUniqueId, CRNumber, rtsp1, imageFormat, openCVFlag, 1);
             bcam = DornedexGetFrontCamFrame(isOffline, deviceID, IncludeCameraImages, Basepath, DataUniqueId, CRNumber, rtsp2, imageFormat, openCVFlag, 2);
 
-            if (fcam != null)
+            // An empty result means the frame was taken but is not to be sent.
+            if (!string.IsNullOrEmpty(fcam))
             {
                 // The prefix always says jpeg even when imageFormat is Png, so receivers must not
                 // trust it for the real encoding.
@@ -104,7 +105,7 @@ namespace RenreNia
                 input_str = input_str + ",\"CameraPhotographyFront\":\"\"";
             }
 
-            if (bcam != null)
+            if (!string.IsNullOrEmpty(bcam))
             {
                 input_str = input_str + ",\"CameraPhotographyBack\":\"data:image/jpeg;base64," + bcam + "\"";
             }
@@ -168,9 +169,9 @@ namespace RenreNia
 
             if (isOffline == true)
             {
-                // fcam is null when the camera URL is not on the local LAN; only the front camera
-                // result is checked, so a failed rear capture still goes through.
-                if (fcam == null || fcam.Contains("IMAGES NOT CAPTURED"))
+                // fcam or bcam is null when its camera URL is not on the local LAN; a failed front
+                // or rear capture stops the request.
+                if (fcam == null || fcam.Contains("IMAGES NOT CAPTURED") || bcam == null || bcam.Contains("IMAGES NOT CAPTURED"))
                 {
                     return "{\"Status\" :501,\"ERROR\":\"IMAGES NOT CAPTURED\",\"Data\":\"{\"status\":\"Failure\",\"message\":\"Not Ok\"}\"}";
                 }
@@ -180,7 +181,7 @@ namespace RenreNia
             }
             else
             {
-                if (fcam == null || fcam.Contains("IMAGES NOT CAPTURED"))
+                if (fcam == null || fcam.Contains("IMAGES NOT CAPTURED") || bcam == null || bcam.Contains("IMAGES NOT CAPTURED"))
                 {
                     return "{\"Status\" :501,\"ERROR\":\"IMAGES NOT CAPTURED\",\"Data\":\"{\"status\":\"Failure\",\"message\":\"Not Ok\"}\"}";
                 }
@@ -357,16 +358,18 @@ namespace RenreNia
 
             try
             {
-                WebClient webClient = new WebClient();
-                webClient.Encoding = Encoding.UTF8;
-                webClient.Headers["Content-Type"] = "application/json";
-                webClient.Headers["Authorization"] = "Bearer " + sasToken;
+                using (WebClient webClient = new WebClient())
+                {
+                    webClient.Encoding = Encoding.UTF8;
+                    webClient.Headers["Content-Type"] = "application/json";
+                    webClient.Headers["Authorization"] = "Bearer " + sasToken;
 
-                Console.WriteLine("tmpserverurl=" + tmpServerUrl);
-                Console.WriteLine("payload=" + payload);
-                string result = webClient.UploadString(url, payload);
+                    Console.WriteLine("tmpserverurl=" + tmpServerUrl);
+                    Console.WriteLine("payload=" + payload);
+                    string result = webClient.UploadString(url, payload);
 
-                return "{\"Status\" :200,\"RAVANNATYPE\":\"RAVANNA\",\"Weight\":\"" + wt + "\",\"Data\":\"" + result + "\"}";
+                    return "{\"Status\" :200,\"RAVANNATYPE\":\"RAVANNA\",\"Weight\":\"" + wt + "\",\"Data\":\"" + result + "\"}";
+                }
             }
             catch (Exception e)
             {
@@ -432,25 +435,27 @@ namespace RenreNia
                 int k = 0;
                 if (openCVFlag)
                 {
-                    Mat mat = new Mat();
-                    VideoCapture capture = new VideoCapture();
-                    capture.Open(rtspUrl);
-                    k = 0;
-                    if (capture.IsOpened())
+                    // Both are released on every path, also when ToBitmap throws.
+                    using (Mat mat = new Mat())
+                    using (VideoCapture capture = new VideoCapture())
                     {
-                        // Polls up to 100 reads with 100 ms sleeps, about 10 s at most, for the
-                        // first non-empty frame; if none arrives ToBitmap receives an empty Mat
-                        // and the catch reports failure.
-                        while (mat.Empty() && k < 100)
+                        capture.Open(rtspUrl);
+                        k = 0;
+                        if (capture.IsOpened())
                         {
-                            capture.Read(mat);
-                            Thread.Sleep(100);
-                            Console.WriteLine("k = " + k);
-                            k++;
+                            // Polls up to 100 reads with 100 ms sleeps, about 10 s at most, for the
+                            // first non-empty frame; if none arrives ToBitmap receives an empty Mat
+                            // and the catch reports failure.
+                            while (mat.Empty() && k < 100)
+                            {
+                                capture.Read(mat);
+                                Thread.Sleep(100);
+                                Console.WriteLine("k = " + k);
+                                k++;
+                            }
+                            frame = BitmapConverter.ToBitmap(mat);
                         }
-                        frame = BitmapConverter.ToBitmap(mat);
                     }
-                    capture.Dispose();
                 }
                 else
                 {
@@ -491,6 +496,7 @@ namespace RenreNia
                 if (frame != null)
                 {
                     string base64Image = SaveCameraImage(Basepath, CRNumber, frame, format, cameraNo);
+                    frame.Dispose();
                     string cameraName = "frontCamera";
                     if (cameraNo == 1)
                     {
@@ -521,8 +527,8 @@ namespace RenreNia
                         Console.WriteLine("IMAGES NOT CAPTURED 01");
                         return "IMAGES NOT CAPTURED";
                     }
-                    Console.WriteLine("IMAGES NOT CAPTURED 02");
-                    return "IMAGES NOT CAPTURED";
+                    // Captured and saved, but not to be sent: no image, and no failure.
+                    return "";
                 }
                 Console.WriteLine("IMAGES NOT CAPTURED 03");
                 return "IMAGES NOT CAPTURED";
@@ -615,6 +621,8 @@ namespace RenreNia
             Directory.CreateDirectory(Basepath + CRNumber);
             Console.WriteLine("IMG = " + Basepath + CRNumber + "/" + cameraName + "." + format);
             savedImage.Save(Basepath + CRNumber + "/" + cameraName + "." + format, format);
+            savedImage.Dispose();
+            image.Dispose();
             stream.Flush();
             return base64Image;
         }
@@ -716,10 +724,12 @@ namespace RenreNia
                 new float[] { 0f, 0f, 0f, 1f, 0f },
                 new float[] { 0f, 0f, 0f, 0f, 1f }
             });
-            ImageAttributes attributes = new ImageAttributes();
-            attributes.SetColorMatrix(colorMatrix);
-            graphics.DrawImage(original, new Rectangle(0, 0, original.Width, original.Height), 0, 0, original.Width, original.Height, GraphicsUnit.Pixel, attributes);
-            graphics.Dispose();
+            using (graphics)
+            using (ImageAttributes attributes = new ImageAttributes())
+            {
+                attributes.SetColorMatrix(colorMatrix);
+                graphics.DrawImage(original, new Rectangle(0, 0, original.Width, original.Height), 0, 0, original.Width, original.Height, GraphicsUnit.Pixel, attributes);
+            }
             return grayscale;
         }
     }

@@ -23,20 +23,22 @@ namespace RenreNia
             {
 
 
-                WebClient webClient = new WebClient();
-                webClient.Encoding = Encoding.UTF8;
-                // Unlike ProcessData, no Authorization header is sent, so sasToken is not used
-                // here.
-                webClient.Headers["Content-Type"] = "application/json";
+                using (WebClient webClient = new WebClient())
+                {
+                    webClient.Encoding = Encoding.UTF8;
+                    // Unlike ProcessData, no Authorization header is sent, so sasToken is not used
+                    // here.
+                    webClient.Headers["Content-Type"] = "application/json";
 
-                Console.WriteLine("tmpserverurl=" + tmpServerUrl);
-                Console.WriteLine("payload=" + payload);
-                string result = webClient.UploadString(url, payload);
+                    Console.WriteLine("tmpserverurl=" + tmpServerUrl);
+                    Console.WriteLine("payload=" + payload);
+                    string result = webClient.UploadString(url, payload);
 
-                // The server's reply is discarded; any post that does not throw reports success.
-                string json_string = "{\"Status\" :200,\"RAVANNATYPE\":\"RAVANNA\",\"Weight\":\"" + wt + "\",\"Data\":\"{\"status\":\"Success\",\"message\":\"Ok\"}\"}";
+                    // The server's reply is discarded; any post that does not throw reports success.
+                    string json_string = "{\"Status\" :200,\"RAVANNATYPE\":\"RAVANNA\",\"Weight\":\"" + wt + "\",\"Data\":\"{\"status\":\"Success\",\"message\":\"Ok\"}\"}";
 
-                return json_string;
+                    return json_string;
+                }
             }
             catch (Exception e)
             {
