@@ -34,36 +34,36 @@ namespace RenreNia
                         // players on Form1.
                         if (openCVFlag == true)
                         {
-                            Mat img = new Mat();
-                        
-                            VideoCapture cap = new VideoCapture();
-                            cap.Open(@rtsp);
-                            k = 0;
-                            if (cap.IsOpened())
+                            // Releases the Mat and the stream connection whether or not a
+                            // frame was read, also when the conversion throws.
+                            using (Mat img = new Mat())
+                            using (VideoCapture cap = new VideoCapture())
                             {
-                                
-                                // Tries up to 100 reads with 100 ms pauses, about 10 seconds,
-                                // stopping at the first non-empty frame.
-                                for (; (img.Empty()) && (k < 100); k++)
+                                cap.Open(@rtsp);
+                                k = 0;
+                                if (cap.IsOpened())
                                 {
-                                    cap.Read(img);
-                                   Thread.Sleep(100);
                                 
-                                    Console.WriteLine("k = " + k);
+                                    // Tries up to 100 reads with 100 ms pauses, about 10 seconds,
+                                    // stopping at the first non-empty frame.
+                                    for (; (img.Empty()) && (k < 100); k++)
+                                    {
+                                        cap.Read(img);
+                                       Thread.Sleep(100);
+                                
+                                        Console.WriteLine("k = " + k);
 
-                                }
-                                // img is never null here; after all reads fail it is still an
-                                // empty Mat, so conversion is attempted on it and any exception it
-                                // raises returns null through the outer catch.
-                                if (img != null)
-                                {
-                                frmCurrent = BitmapConverter.ToBitmap(img);
-                                }
+                                    }
+                                    // img is never null here; after all reads fail it is still an
+                                    // empty Mat, so conversion is attempted on it and any exception it
+                                    // raises returns null through the outer catch.
+                                    if (img != null)
+                                    {
+                                    frmCurrent = BitmapConverter.ToBitmap(img);
+                                    }
                                  
+                                }
                             }
-
-                            // Releases the stream connection whether or not a frame was read.
-                            cap.Dispose();
 
                         }
                         else {
@@ -104,15 +104,18 @@ namespace RenreNia
                         // grayscale step.
                         using (Bitmap frmCurrent2 = new System.Drawing.Bitmap(frmCurrent, newWidth, newHeight))
                         {
+                            frmCurrent.Dispose();
                             frmCurrent = WhiteBlackImage(frmCurrent2);
 
                             MemoryStream memoryStreamm = new MemoryStream();
                             frmCurrent.Save(memoryStreamm, imgformatt);
+                            frmCurrent.Dispose();
                             long streamBytes = memoryStreamm.Length;
 
                             Random random = new Random();
 
                             Bitmap bmp = new Bitmap(memoryStreamm);
+                            bmp.Dispose();
                             return Convert.ToBase64String(memoryStreamm.ToArray());
                         }
                    }
@@ -145,10 +148,12 @@ namespace RenreNia
                                     new float[] {    0,     0,     0, 1, 0},
                                     new float[] {    0,     0,     0, 0, 1}
                        });
-            ImageAttributes ia = new ImageAttributes();
-            ia.SetColorMatrix(cm);
-            _Graphics.DrawImage(SourceImage, new Rectangle(0, 0, SourceImage.Width, SourceImage.Height), 0, 0, SourceImage.Width, SourceImage.Height, GraphicsUnit.Pixel, ia);
-            _Graphics.Dispose();
+            using (_Graphics)
+            using (ImageAttributes ia = new ImageAttributes())
+            {
+                ia.SetColorMatrix(cm);
+                _Graphics.DrawImage(SourceImage, new Rectangle(0, 0, SourceImage.Width, SourceImage.Height), 0, 0, SourceImage.Width, SourceImage.Height, GraphicsUnit.Pixel, ia);
+            }
             return NewBitmap;
         }
 

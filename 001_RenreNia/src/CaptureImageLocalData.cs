@@ -50,10 +50,12 @@ namespace RenreNia
                                     new float[] {    0,     0,     0, 1, 0},
                                     new float[] {    0,     0,     0, 0, 1}
                        });
-            ImageAttributes ia = new ImageAttributes();
-            ia.SetColorMatrix(cm);
-            _Graphics.DrawImage(SourceImage, new Rectangle(0, 0, SourceImage.Width, SourceImage.Height), 0, 0, SourceImage.Width, SourceImage.Height, GraphicsUnit.Pixel, ia);
-            _Graphics.Dispose();
+            using (_Graphics)
+            using (ImageAttributes ia = new ImageAttributes())
+            {
+                ia.SetColorMatrix(cm);
+                _Graphics.DrawImage(SourceImage, new Rectangle(0, 0, SourceImage.Width, SourceImage.Height), 0, 0, SourceImage.Width, SourceImage.Height, GraphicsUnit.Pixel, ia);
+            }
             return NewBitmap;
         }
         /// <summary>
@@ -105,7 +107,10 @@ namespace RenreNia
                 }
 
                 if ((frmCurrent != null)){
-                    frmCurrent = WhiteBlackImage(frmCurrent);
+                    using (Bitmap colourFrame = frmCurrent)
+                    {
+                        frmCurrent = WhiteBlackImage(colourFrame);
+                    }
 
                     MemoryStream memoryStreamm = new MemoryStream();
                     frmCurrent.Save(memoryStreamm, imgformatt);
@@ -142,6 +147,9 @@ namespace RenreNia
                     // Saves the JPEG-decoded copy, so the file is re-encoded from already
                     // compressed data.
                     bmp.Save(uploadpath, imgformatt);
+                    bmp.Dispose();
+                    frmCurrent.Dispose();
+                    memoryStreamm.Dispose();
                     return true;
                 }
                 else

@@ -23,17 +23,19 @@ namespace RenreNia
             NameValueCollection nc = new NameValueCollection();
             try
             {
-                System.Net.WebClient wc = new System.Net.WebClient();
-                wc.Encoding = Encoding.UTF8;
-                nc.Add("Username", "<username>");
-                nc.Add("Password", "<password>");
-                wc.Headers.Add(nc);
-                Console.WriteLine("sas url="+url);
-                var res=wc.DownloadString(url);
-                dynamic sasJ = JObject.Parse(res);
-                // Expects a JSON object with a "sasToken" property.
-                sasToken = sasJ.sasToken;
-                Console.WriteLine("sasToken received");
+                using (System.Net.WebClient wc = new System.Net.WebClient())
+                {
+                    wc.Encoding = Encoding.UTF8;
+                    nc.Add("Username", "<username>");
+                    nc.Add("Password", "<password>");
+                    wc.Headers.Add(nc);
+                    Console.WriteLine("sas url="+url);
+                    var res=wc.DownloadString(url);
+                    dynamic sasJ = JObject.Parse(res);
+                    // Expects a JSON object with a "sasToken" property.
+                    sasToken = sasJ.sasToken;
+                    Console.WriteLine("sasToken received");
+                }
             }
             catch (Exception ex)
             {
