@@ -1,6 +1,6 @@
 // Stand-in for the jni4net runtime, the bridge through which the Java host loads RenreNia.dll.
 // The real runtime can't be had here and there is no JVM, so it holds only the namespaces, types
-// and members that the generated files in 002_RenreNia call; every member that would need a JVM
+// and members that the generated files in src/ call; every member that would need a JVM
 // throws NotSupportedException.
 using System;
 
