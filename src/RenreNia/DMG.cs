@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Specialized;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
@@ -24,9 +23,9 @@ namespace RenreNia
     public class DMG : IDornedex
     {
         private SerialPort serialPort1;
-        private bool isConnected2;
+        private bool isConnected;
         private string dmgWeight = "00000";
-        private int prod_search_ser_togle = 7;
+        private int serialPortSchema = 7;
         private string delimiter1 = "-";
         private string delimiter2 = "0";
         private int delimiter3 = 50;
@@ -43,8 +42,7 @@ namespace RenreNia
             {
                 imageFormat = System.Drawing.Imaging.ImageFormat.Jpeg;
             }
-            string message = GetPortsList(deviceID, javawt, isOffline, BasepathCamPics, CRNumber, port_schema, del1, del2, del3, ComName, BaudRate, DataBits, sasToken, tmpServerUrl, weighbridgeNo, input_str, ConfirmOrGenerate, IncludeWt, IncludeCameraImages, IncludeProviderID, rtsp1, rtsp2, key, openCVFlag);
-            return message;
+            return GetPortsList(deviceID, javawt, isOffline, BasepathCamPics, CRNumber, port_schema, del1, del2, del3, ComName, BaudRate, DataBits, sasToken, tmpServerUrl, weighbridgeNo, input_str, ConfirmOrGenerate, IncludeWt, IncludeCameraImages, IncludeProviderID, rtsp1, rtsp2, key, openCVFlag);
         }
 
         public string GetPortsList(string deviceID, string javawt, bool isOffline, string Basepath, string CRNumber, int port_schema, string del1, string del2, int del3, string ComName, int BaudRate, int DataBits, string sasToken, string tmpServerUrl, string weighbridgeNo, string input_str, bool ConfirmOrGenerate, bool IncludeWt, bool IncludeCameraImages, bool IncludeProviderID, string rtsp1, string rtsp2, string clientKey, bool openCVFlag)
@@ -59,22 +57,20 @@ namespace RenreNia
                     // Saved to fields because readFromSerial and ProcessSerialData read the schema
                     // and delimiters from instance state, not parameters; del1 is ignored and "-"
                     // always used.
-                    prod_search_ser_togle = port_schema;
+                    serialPortSchema = port_schema;
                     delimiter1 = "-";
                     delimiter2 = del2;
                     delimiter3 = del3;
-                    string message = readWeightFromSerial(deviceID, javawt, isOffline, Basepath, CRNumber, port_schema, delimiter1, delimiter2, delimiter3, ComName, BaudRate, DataBits, sasToken, tmpServerUrl, weighbridgeNo, input_str, ConfirmOrGenerate, IncludeWt, IncludeCameraImages, IncludeProviderID, rtsp1, rtsp2, clientKey, openCVFlag);
-                    return message;
+                    return readWeightFromSerial(deviceID, javawt, isOffline, Basepath, CRNumber, port_schema, delimiter1, delimiter2, delimiter3, ComName, BaudRate, DataBits, sasToken, tmpServerUrl, weighbridgeNo, input_str, ConfirmOrGenerate, IncludeWt, IncludeCameraImages, IncludeProviderID, rtsp1, rtsp2, clientKey, openCVFlag);
                 }
                 else
                 {
                     return "No Physical Port Found";
                 }
             }
-            catch (ManagementException errormas)
+            catch (ManagementException error)
             {
-                string error = errormas.ToString();
-                return error;
+                return error.ToString();
             }
         }
 
@@ -90,8 +86,8 @@ namespace RenreNia
             string DataUniqueId = weighbridgeNo + "-" + System.DateTime.Now.ToString("yyyyMMddHHmmss");
             // Both cameras are captured before the weight is checked, so a zero weight still costs
             // two grabs and writes both images to disk.
-            fcam = DornedexGetFrontCamFrame(isOffline, deviceID, IncludeCameraImages, Basepath, DataUniqueId, CRNumber, rtsp1, imageFormat, openCVFlag, 1);
-            bcam = DornedexGetFrontCamFrame(isOffline, deviceID, IncludeCameraImages, Basepath, DataUniqueId, CRNumber, rtsp2, imageFormat, openCVFlag, 2);
+            fcam = DornedexGetCameraFrame(isOffline, deviceID, IncludeCameraImages, Basepath, DataUniqueId, CRNumber, rtsp1, imageFormat, openCVFlag, 1);
+            bcam = DornedexGetCameraFrame(isOffline, deviceID, IncludeCameraImages, Basepath, DataUniqueId, CRNumber, rtsp2, imageFormat, openCVFlag, 2);
 
             // An empty result means the frame was taken but is not to be sent.
             if (!string.IsNullOrEmpty(fcam))
@@ -124,9 +120,9 @@ namespace RenreNia
 
                 try
                 {
-                    double rounded = 1.0 * System.Convert.ToDouble(dmgWeight);
-                    wt = System.Convert.ToString(rounded);
-                    if (rounded == 0)
+                    double weight = System.Convert.ToDouble(dmgWeight);
+                    wt = System.Convert.ToString(weight);
+                    if (weight == 0)
                     {
                         Console.WriteLine("Weight is ZERO, Please try again! DMGWEIGHT = " + dmgWeight);
                     }
@@ -235,11 +231,11 @@ namespace RenreNia
                 }
                 if (ret.Length != 0)
                 {
-                    return ProcessSerialData(ret, prod_search_ser_togle, delimiter1, delimiter2);
+                    return ProcessSerialData(ret, serialPortSchema, delimiter1, delimiter2);
                 }
                 else
                 {
-                    isConnected2 = false;
+                    isConnected = false;
                     return "00000";
                 }
             }
@@ -310,14 +306,14 @@ namespace RenreNia
                         // Schema 10 drops decimalDigits trailing digits, e.g. "012345" with del2
                         // "3" gives "0123"; a piece shorter than decimalDigits makes Substring
                         // throw, and the catch turns the whole reading into "00000".
-                        if (prod_search_ser_togle == 10)//this is for multiple decimal rounding off
+                        if (serialPortSchema == 10)//this is for multiple decimal rounding off
                         {
-                            Current_Weight = Current_Weight.Substring(0, Current_Weight.Length - Convert.ToInt32(decimalDigits));
+                            Current_Weight = Current_Weight.Substring(0, Current_Weight.Length - decimalDigits);
                         }
 
                         // Schema 100 is for scales that send digits in reverse order, e.g. "05210"
                         // becomes "01250" and then parses to 1250.
-                        if (prod_search_ser_togle == 100)
+                        if (serialPortSchema == 100)
                         {
                             Current_Weight = WeightReverse(Current_Weight);
                         }
@@ -339,23 +335,20 @@ namespace RenreNia
                 Last_Calculated_Weight = System.Convert.ToString(finalWeightSend);
 
             }
-            catch (Exception errorrer)
+            catch (Exception error)
             {
                 Last_Calculated_Weight = "00000";
-                Console.WriteLine("Weight is ZERO, Error " + errorrer.Message);
+                Console.WriteLine("Weight is ZERO, Error " + error.Message);
             }
             // Set even when parsing failed, so it records that bytes arrived, not that a valid
             // weight was read.
-            isConnected2 = true;
+            isConnected = true;
 
             return Last_Calculated_Weight;
         }
 
         private string ProcessData(string wt, string sasToken, string tmpServerUrl, string payload, string weighbridgeNo)
         {
-            string url = tmpServerUrl;
-            NameValueCollection outgoingQueryString = new NameValueCollection();
-
             try
             {
                 using (WebClient webClient = new WebClient())
@@ -366,7 +359,7 @@ namespace RenreNia
 
                     Console.WriteLine("tmpserverurl=" + tmpServerUrl);
                     Console.WriteLine("payload=" + payload);
-                    string result = webClient.UploadString(url, payload);
+                    string result = webClient.UploadString(tmpServerUrl, payload);
 
                     return "{\"Status\" :200,\"RAVANNATYPE\":\"RAVANNA\",\"Weight\":\"" + wt + "\",\"Data\":\"" + result + "\"}";
                 }
@@ -416,7 +409,7 @@ namespace RenreNia
             }
         }
 
-        private string DornedexGetFrontCamFrame(bool isOffline, string deviceID, bool IncludeCameraImages, string Basepath, string DataUniqueId, string CRNumber, string rtspUrl, ImageFormat format, bool openCVFlag, int cameraNo)
+        private string DornedexGetCameraFrame(bool isOffline, string deviceID, bool IncludeCameraImages, string Basepath, string DataUniqueId, string CRNumber, string rtspUrl, ImageFormat format, bool openCVFlag, int cameraNo)
         {
             // Lowercased although deviceID is not used further in this method.
             deviceID = deviceID.ToLower();
