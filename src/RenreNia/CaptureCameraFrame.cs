@@ -39,7 +39,7 @@ namespace RenreNia
                             using (Mat img = new Mat())
                             using (VideoCapture cap = new VideoCapture())
                             {
-                                cap.Open(@rtsp);
+                                cap.Open(rtsp);
                                 k = 0;
                                 if (cap.IsOpened())
                                 {
@@ -102,18 +102,14 @@ namespace RenreNia
                         int newHeight = 250;
                         // Scales to a fixed 250x250, ignoring the source aspect ratio, before the
                         // grayscale step.
-                        using (Bitmap frmCurrent2 = new System.Drawing.Bitmap(frmCurrent, newWidth, newHeight))
+                        using (Bitmap scaledFrame = new System.Drawing.Bitmap(frmCurrent, newWidth, newHeight))
                         {
                             frmCurrent.Dispose();
-                            frmCurrent = WhiteBlackImage(frmCurrent2);
+                            frmCurrent = WhiteBlackImage(scaledFrame);
 
                             MemoryStream memoryStreamm = new MemoryStream();
                             frmCurrent.Save(memoryStreamm, imgformatt);
                             frmCurrent.Dispose();
-                            long streamBytes = memoryStreamm.Length;
-
-                            Random random = new Random();
-
                             Bitmap bmp = new Bitmap(memoryStreamm);
                             bmp.Dispose();
                             return Convert.ToBase64String(memoryStreamm.ToArray());

@@ -114,7 +114,6 @@ namespace RenreNia
 
                     MemoryStream memoryStreamm = new MemoryStream();
                     frmCurrent.Save(memoryStreamm, imgformatt);
-                    long streamBytes = memoryStreamm.Length;
 
                     string camfeed = "frontCamera";
                     if (FrontCamera == 1)
@@ -123,16 +122,11 @@ namespace RenreNia
                         camfeed = "rearCamera";
                     else if (FrontCamera == 3)
                         camfeed = "sideCamera";
-                    Random random = new Random();
-
                     Bitmap bmp = new Bitmap(memoryStreamm);
-                    byte[] img_bytes = memoryStreamm.ToArray();
-                    String img_str = Convert.ToBase64String(img_bytes);
-
 
                     // Create Offline Image Folder
 
-                    var folderPath = Path.Combine(@Basepath, @CRNumber);
+                    var folderPath = Path.Combine(Basepath, CRNumber);
 
                     System.IO.Directory.CreateDirectory(folderPath);
 

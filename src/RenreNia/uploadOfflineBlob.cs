@@ -74,7 +74,7 @@ namespace RenreNia
 		// Asynchronosly upload Stream
 		await blockBlob.UploadFromStreamAsync(fileStream);
 		Console.WriteLine("Container filestream uploading");
-            return await Task.FromResult(blockBlob.Uri.ToString());
+            return blockBlob.Uri.ToString();
 
         }
     }

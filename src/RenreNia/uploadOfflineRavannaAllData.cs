@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Specialized;
 using System.IO.Ports;
 using System.Management;
 using System.Net;
@@ -15,10 +14,6 @@ namespace RenreNia
     {
         public string UploadOfflineRavannaData(string wt, string sasToken, string tmpServerUrl, string payload, string weighbridgeNo)
         {
-            
-            string url = tmpServerUrl;
-            NameValueCollection outgoingQueryString = new NameValueCollection();
-
             try
             {
 
@@ -32,12 +27,10 @@ namespace RenreNia
 
                     Console.WriteLine("tmpserverurl=" + tmpServerUrl);
                     Console.WriteLine("payload=" + payload);
-                    string result = webClient.UploadString(url, payload);
+                    webClient.UploadString(tmpServerUrl, payload);
 
                     // The server's reply is discarded; any post that does not throw reports success.
-                    string json_string = "{\"Status\" :200,\"RAVANNATYPE\":\"RAVANNA\",\"Weight\":\"" + wt + "\",\"Data\":\"{\"status\":\"Success\",\"message\":\"Ok\"}\"}";
-
-                    return json_string;
+                    return "{\"Status\" :200,\"RAVANNATYPE\":\"RAVANNA\",\"Weight\":\"" + wt + "\",\"Data\":\"{\"status\":\"Success\",\"message\":\"Ok\"}\"}";
                 }
             }
             catch (Exception e)
