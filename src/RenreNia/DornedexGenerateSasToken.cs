@@ -5,9 +5,6 @@ namespace RenreNia
     /// </summary>
     public interface DornedexGenerateSasToken
     {
-        /// <summary>
-        /// The implementation treats the first argument as a base URL.
-        /// </summary>
-        string GenerateSasToken(string iothubname, string deviceid);
+        string GenerateSasToken(string tmpSasServerUrl, string deviceid);
     }
 }

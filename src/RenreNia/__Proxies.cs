@@ -267,14 +267,14 @@ namespace RenreNia {
         /// Follows the same convert, call, convert-back pattern as the DMG wrappers. An exception
         /// leaves the return value default and is rethrown into Java.
         /// </summary>
-        private static global::net.sf.jni4net.utils.JniHandle GenerateSasToken0(global::System.IntPtr @__envp, global::net.sf.jni4net.utils.JniLocalHandle @__obj, global::net.sf.jni4net.utils.JniLocalHandle iothubname, global::net.sf.jni4net.utils.JniLocalHandle deviceid) {
+        private static global::net.sf.jni4net.utils.JniHandle GenerateSasToken0(global::System.IntPtr @__envp, global::net.sf.jni4net.utils.JniLocalHandle @__obj, global::net.sf.jni4net.utils.JniLocalHandle tmpSasServerUrl, global::net.sf.jni4net.utils.JniLocalHandle deviceid) {
             global::net.sf.jni4net.jni.JNIEnv @__jenv = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             global::net.sf.jni4net.utils.JniHandle __returnValue = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 global::RenreNia.GenSas @__real = global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::RenreNia.GenSas>(@__jenv, @__obj);
                 // Dispatched through DornedexGenerateSasToken rather than directly on GenSas. The
                 // token is returned to Java as a new Java string.
-                __returnValue = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__jenv, ((global::RenreNia.DornedexGenerateSasToken)(@__real)).GenerateSasToken(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__jenv, iothubname), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__jenv, deviceid)))));
+                __returnValue = ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__jenv, ((global::RenreNia.DornedexGenerateSasToken)(@__real)).GenerateSasToken(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__jenv, tmpSasServerUrl), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__jenv, deviceid)))));
             }
             catch (global::System.Exception __ex) {
                 @__jenv.ThrowExisting(__ex);
